@@ -70,14 +70,15 @@ namespace IxreVel
                 try
                 {
 
-                    // On Windows CE, registry and file paths begin at the root with a backslash
-                    // and have no drive letter.
-                    RegistryKey kReg = Registry.LocalMachine.OpenSubKey(@"\Software\HTC\EnlargeMenu");
+                    // Registry key names have no leading backslash; Windows CE and the desktop
+                    // registry both open them so. File paths on Windows CE begin at the root with a
+                    // backslash and have no drive letter.
+                    RegistryKey kReg = Registry.LocalMachine.OpenSubKey(@"Software\HTC\EnlargeMenu");
                     // Values are compared as strings, so a DWORD 1 reads as "1". Only the exact
                     // strings "0" and "1" are handled.
                     a = kReg.GetValue("EnableManilaStartMenu").ToString();
                     d = kReg.GetValue("Enable").ToString();
-                    RegistryKey kRegCu = Registry.CurrentUser.OpenSubKey(@"\Software\HTC\Manila");
+                    RegistryKey kRegCu = Registry.CurrentUser.OpenSubKey(@"Software\HTC\Manila");
                     b = kRegCu.GetValue("Manila://programs.page.hidden").ToString();
                     c = kRegCu.GetValue("EnableStartMenu").ToString();
 
@@ -185,7 +186,7 @@ namespace IxreVel
                 try
                 {
                    
-                    RegistryKey kRegCu = Registry.CurrentUser.OpenSubKey(@"\Software\HTC\Manila");
+                    RegistryKey kRegCu = Registry.CurrentUser.OpenSubKey(@"Software\HTC\Manila");
                     b = kRegCu.GetValue("Manila://programs.page.hidden").ToString();
 
                     if (b == "1")
@@ -275,12 +276,12 @@ namespace IxreVel
             a = "1";
             // OpenSubKey with write access returns null if the key is absent. SetValue would then
             // throw from inside the click handler.
-            RegistryKey kReg = Registry.LocalMachine.OpenSubKey(@"\Software\HTC\EnlargeMenu", true);
+            RegistryKey kReg = Registry.LocalMachine.OpenSubKey(@"Software\HTC\EnlargeMenu", true);
             // The value is passed as a string with DWord kind, and the registry API converts it to
             // an integer before storing it.
             kReg.SetValue("EnableManilaStartMenu", a, RegistryValueKind.DWord);
             b = "1";
-            RegistryKey kRegCu = Registry.CurrentUser.OpenSubKey(@"\Software\HTC\Manila", true);
+            RegistryKey kRegCu = Registry.CurrentUser.OpenSubKey(@"Software\HTC\Manila", true);
             kRegCu.SetValue("Manila://programs.page.hidden", b, RegistryValueKind.DWord);
         }
 
@@ -293,10 +294,10 @@ namespace IxreVel
             this.preview.Image = IxreVel.Properties.Resources.standardmenu;
 
             a = "0";
-            RegistryKey kReg = Registry.LocalMachine.OpenSubKey(@"\Software\HTC\EnlargeMenu", true);
+            RegistryKey kReg = Registry.LocalMachine.OpenSubKey(@"Software\HTC\EnlargeMenu", true);
             kReg.SetValue("EnableManilaStartMenu", a, RegistryValueKind.DWord);
             b = "1";
-            RegistryKey kRegCu = Registry.CurrentUser.OpenSubKey(@"\Software\HTC\Manila", true);
+            RegistryKey kRegCu = Registry.CurrentUser.OpenSubKey(@"Software\HTC\Manila", true);
             kRegCu.SetValue("Manila://programs.page.hidden", b, RegistryValueKind.DWord);
         }
 
@@ -308,10 +309,10 @@ namespace IxreVel
             bt1tat.Visible = false;
             this.preview.Image = IxreVel.Properties.Resources.standardmenu;
             a = "0";
-            RegistryKey kReg = Registry.LocalMachine.OpenSubKey(@"\Software\HTC\EnlargeMenu", true);
+            RegistryKey kReg = Registry.LocalMachine.OpenSubKey(@"Software\HTC\EnlargeMenu", true);
             kReg.SetValue("EnableManilaStartMenu", a, RegistryValueKind.DWord);
             b = "1";
-            RegistryKey kRegCu = Registry.CurrentUser.OpenSubKey(@"\Software\HTC\Manila", true);
+            RegistryKey kRegCu = Registry.CurrentUser.OpenSubKey(@"Software\HTC\Manila", true);
             kRegCu.SetValue("Manila://programs.page.hidden", b, RegistryValueKind.DWord);
         }
 
@@ -325,13 +326,13 @@ namespace IxreVel
             bt3tat.Visible = true;
             this.preview.Image = IxreVel.Properties.Resources.manilastartmenu;
             a = "1";
-            RegistryKey kReg = Registry.LocalMachine.OpenSubKey(@"\Software\HTC\EnlargeMenu", true);
+            RegistryKey kReg = Registry.LocalMachine.OpenSubKey(@"Software\HTC\EnlargeMenu", true);
             kReg.SetValue("EnableManilaStartMenu", a, RegistryValueKind.DWord);
             // This handler is the only one that also sets Enable and EnableStartMenu to 1.
             // bt3tat_Click clears both to 0.
             kReg.SetValue("Enable", a, RegistryValueKind.DWord);
             b = "1";
-            RegistryKey kRegCu = Registry.CurrentUser.OpenSubKey(@"\Software\HTC\Manila", true);
+            RegistryKey kRegCu = Registry.CurrentUser.OpenSubKey(@"Software\HTC\Manila", true);
             kRegCu.SetValue("Manila://programs.page.hidden", b, RegistryValueKind.DWord);
             kRegCu.SetValue("EnableStartMenu", b, RegistryValueKind.DWord);
         }
@@ -349,7 +350,7 @@ namespace IxreVel
             this.preview.Image = IxreVel.Properties.Resources.standardmenu;
 
             b = "1";
-            RegistryKey kRegCu = Registry.CurrentUser.OpenSubKey(@"\Software\HTC\Manila", true);
+            RegistryKey kRegCu = Registry.CurrentUser.OpenSubKey(@"Software\HTC\Manila", true);
             kRegCu.SetValue("Manila://programs.page.hidden", b, RegistryValueKind.DWord);
 
         }
@@ -367,11 +368,11 @@ namespace IxreVel
             // A value of 0 shows the programs page. That page is paired with EnableManilaStartMenu
             // and Enable set to 0.
             b = "0";
-            RegistryKey kRegCu = Registry.CurrentUser.OpenSubKey(@"\Software\HTC\Manila", true);
+            RegistryKey kRegCu = Registry.CurrentUser.OpenSubKey(@"Software\HTC\Manila", true);
             kRegCu.SetValue("Manila://programs.page.hidden", b, RegistryValueKind.DWord);
             kRegCu.SetValue("EnableStartMenu", b, RegistryValueKind.DWord);
             a = "0";
-            RegistryKey kReg = Registry.LocalMachine.OpenSubKey(@"\Software\HTC\EnlargeMenu", true);
+            RegistryKey kReg = Registry.LocalMachine.OpenSubKey(@"Software\HTC\EnlargeMenu", true);
             kReg.SetValue("EnableManilaStartMenu", a, RegistryValueKind.DWord);
             kReg.SetValue("Enable", a, RegistryValueKind.DWord);
         }
