@@ -52,11 +52,10 @@ namespace IxreVel.Tests
                 cu.GetValue("Manila://programs.page.hidden"), cu.GetValue("EnableStartMenu"));
         }
 
-        Form1 Open()
+        void Open()
         {
             form = new Form1();
             form.Show();
-            return form;
         }
 
         T Field<T>(string name)
