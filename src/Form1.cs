@@ -176,7 +176,9 @@ namespace IxreVel
                 catch (Exception er)
                 {
                     // Any failure, including a missing key or value (GetValue returns null and
-                    // ToString throws), leaves every on/off image hidden as set in the designer.
+                    // ToString throws), leaves every on/off image hidden as set in the designer,
+                    // and the user is told so.
+                    MessageBox.Show("The menu settings could not be read from the registry.", "IxreVel", MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
                     return;
                 }
             }
@@ -213,7 +215,8 @@ namespace IxreVel
                 catch (Exception er)
                 {
                     // As above, a missing key or value leaves rows 1 and 3 with both images
-                    // hidden.
+                    // hidden, and the user is told so.
+                    MessageBox.Show("The menu settings could not be read from the registry.", "IxreVel", MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
                     return;
                 }
                
@@ -274,12 +277,12 @@ namespace IxreVel
             this.preview.Image = IxreVel.Properties.Resources.manilastartmenu;
 
             a = "1";
-            // OpenSubKey with write access returns null if the key is absent. SetValue would then
-            // throw from inside the click handler.
+            // OpenSubKey with write access returns null if the key is absent, as on a phone
+            // without the start menu service; the value is then not written.
             RegistryKey kReg = Registry.LocalMachine.OpenSubKey(@"Software\HTC\EnlargeMenu", true);
             // The value is passed as a string with DWord kind, and the registry API converts it to
             // an integer before storing it.
-            kReg.SetValue("EnableManilaStartMenu", a, RegistryValueKind.DWord);
+            kReg?.SetValue("EnableManilaStartMenu", a, RegistryValueKind.DWord);
             b = "1";
             RegistryKey kRegCu = Registry.CurrentUser.OpenSubKey(@"Software\HTC\Manila", true);
             kRegCu.SetValue("Manila://programs.page.hidden", b, RegistryValueKind.DWord);
@@ -295,7 +298,7 @@ namespace IxreVel
 
             a = "0";
             RegistryKey kReg = Registry.LocalMachine.OpenSubKey(@"Software\HTC\EnlargeMenu", true);
-            kReg.SetValue("EnableManilaStartMenu", a, RegistryValueKind.DWord);
+            kReg?.SetValue("EnableManilaStartMenu", a, RegistryValueKind.DWord);
             b = "1";
             RegistryKey kRegCu = Registry.CurrentUser.OpenSubKey(@"Software\HTC\Manila", true);
             kRegCu.SetValue("Manila://programs.page.hidden", b, RegistryValueKind.DWord);
@@ -373,8 +376,8 @@ namespace IxreVel
             kRegCu.SetValue("EnableStartMenu", b, RegistryValueKind.DWord);
             a = "0";
             RegistryKey kReg = Registry.LocalMachine.OpenSubKey(@"Software\HTC\EnlargeMenu", true);
-            kReg.SetValue("EnableManilaStartMenu", a, RegistryValueKind.DWord);
-            kReg.SetValue("Enable", a, RegistryValueKind.DWord);
+            kReg?.SetValue("EnableManilaStartMenu", a, RegistryValueKind.DWord);
+            kReg?.SetValue("Enable", a, RegistryValueKind.DWord);
         }
 
         private void Done_Click(object sender, EventArgs e)

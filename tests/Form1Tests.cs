@@ -91,6 +91,12 @@ namespace IxreVel.Tests
                 : c == Colour(Properties.Resources.manilaprograms) ? "programs" : c.ToString();
         }
 
+        void Click(string image)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(Field<PictureBox>(image), new object[] { EventArgs.Empty });
+        }
+
         // Answers the message box captioned caption with button when it opens; returns whether it did.
         static Func<bool> Answer(string caption, string button)
         {
@@ -154,8 +160,10 @@ namespace IxreVel.Tests
             if (!service) File.Delete(Service);
             Registry.LocalMachine.DeleteSubKeyTree(EnlargeMenu);
             Registry.CurrentUser.DeleteSubKeyTree(Manila);
+            Func<bool> told = Answer("IxreVel", "OK");
             Open();
             Assert.AreEqual("- - -", Rows());
+            Assert.IsTrue(told());
         }
 
         // Values: EnableManilaStartMenu, Enable, programs.page.hidden, EnableStartMenu.
@@ -169,11 +177,27 @@ namespace IxreVel.Tests
         {
             Seed(a, b, e);
             Open();
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(Field<PictureBox>(image), new object[] { EventArgs.Empty });
+            Click(image);
             Assert.AreEqual(rows, Rows());
             Assert.AreEqual(preview, Preview());
             Assert.AreEqual(values, Values());
+        }
+
+        // Without the service the phone may lack EnlargeMenu: only the Manila values are written.
+        [TestCase("bt1bat", "off - off", "startmenu", "1 1")]
+        [TestCase("bt3tat", "on - on", "programs", "0 0")]
+        public void ClickingARowWithoutTheServiceOrItsKeyWritesManilaAlone(string image, string rows, string preview, string values)
+        {
+            File.Delete(Service);
+            Seed("0", "1", "1");
+            Registry.LocalMachine.DeleteSubKeyTree(EnlargeMenu);
+            Open();
+            Click(image);
+            Assert.AreEqual(rows, Rows());
+            Assert.AreEqual(preview, Preview());
+            RegistryKey cu = Registry.CurrentUser.OpenSubKey(Manila);
+            Assert.AreEqual(values, cu.GetValue("Manila://programs.page.hidden") + " " + cu.GetValue("EnableStartMenu"));
+            Assert.IsNull(Registry.LocalMachine.OpenSubKey(EnlargeMenu));
         }
 
         [TestCase("Yes")]
