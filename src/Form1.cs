@@ -76,14 +76,14 @@ namespace IxreVel
                     RegistryKey kReg = Registry.LocalMachine.OpenSubKey(@"Software\HTC\EnlargeMenu");
                     // Values are compared as strings, so a DWORD 1 reads as "1". Only the exact
                     // strings "0" and "1" are handled.
-                    a = kReg.GetValue("EnableManilaStartMenu").ToString();
-                    d = kReg.GetValue("Enable").ToString();
+                    enableManilaStartMenu = kReg.GetValue("EnableManilaStartMenu").ToString();
+                    enable = kReg.GetValue("Enable").ToString();
                     RegistryKey kRegCu = Registry.CurrentUser.OpenSubKey(@"Software\HTC\Manila");
-                    b = kRegCu.GetValue("Manila://programs.page.hidden").ToString();
-                    c = kRegCu.GetValue("EnableStartMenu").ToString();
+                    programsPageHidden = kRegCu.GetValue("Manila://programs.page.hidden").ToString();
+                    enableStartMenu = kRegCu.GetValue("EnableStartMenu").ToString();
 
                     //LM = Manila
-                    if (a == "1" && b != "0")
+                    if (enableManilaStartMenu == "1" && programsPageHidden != "0")
                     {
                         bt2bat.Visible = true;
                         bt2tat.Visible = false;
@@ -112,9 +112,10 @@ namespace IxreVel
 
                     // The three checks below run after the first if/else and can overwrite its
                     // result, so the last matching block decides the buttons and preview. For
-                    // a=1,b=0 this block shows the programs picture. Any a other than "0" with b
-                    // not "0" ends in the else branch with the start menu picture.
-                    if (a == "1" && b == "0")
+                    // "1" and "0" this block shows the programs picture. Any enableManilaStartMenu
+                    // other than "0" with programsPageHidden not "0" ends in the else branch with
+                    // the start menu picture.
+                    if (enableManilaStartMenu == "1" && programsPageHidden == "0")
                     {
                         bt1bat.Visible = true;
                         bt1tat.Visible = false;
@@ -141,9 +142,9 @@ namespace IxreVel
                         this.preview.Image = IxreVel.Properties.Resources.manilastartmenu;
                     }
 
-                    // a=0,b=0 has already passed through both else branches above. This block then
-                    // sets the programs picture.
-                    if (a == "0" && b == "0")
+                    // "0" and "0" has already passed through both else branches above. This block
+                    // then sets the programs picture.
+                    if (enableManilaStartMenu == "0" && programsPageHidden == "0")
                     {
                         bt1bat.Visible = true;
                         bt1tat.Visible = false;
@@ -157,9 +158,9 @@ namespace IxreVel
                         this.preview.Image = IxreVel.Properties.Resources.manilaprograms;
                     }
 
-                    // a=0,b=1 would otherwise keep the start menu picture set by the else above.
+                    // "0" and "1" would otherwise keep the start menu picture set by the else above.
                     // This block switches it back to the standard menu.
-                    if (a == "0" && b == "1")
+                    if (enableManilaStartMenu == "0" && programsPageHidden == "1")
                     {
                         bt1bat.Visible = true;
                         bt1tat.Visible = false;
@@ -189,9 +190,9 @@ namespace IxreVel
                 {
                    
                     RegistryKey kRegCu = Registry.CurrentUser.OpenSubKey(@"Software\HTC\Manila");
-                    b = kRegCu.GetValue("Manila://programs.page.hidden").ToString();
+                    programsPageHidden = kRegCu.GetValue("Manila://programs.page.hidden").ToString();
 
-                    if (b == "1")
+                    if (programsPageHidden == "1")
                     {
                         bt1bat.Visible = true;
                         bt1tat.Visible = false;
@@ -233,13 +234,13 @@ namespace IxreVel
         public static extern uint KernelIoControl(uint dwIoControlCode, IntPtr lpInBuf, uint nInBufSize, IntPtr lpOutBuf, uint nOutBufSize, ref uint lpBytesReturned);
 
         /// <summary>
-        /// These hold the last read or written registry values as strings. a maps to
-        /// EnableManilaStartMenu and b to programs.page.hidden. c and d are only filled at startup.
+        /// These hold the last read or written registry values as strings, each named after its
+        /// value. enableStartMenu and enable are only filled at startup.
         /// </summary>
-        public string a;
-        public string b;
-        public string c;
-        public string d;
+        public string enableManilaStartMenu;
+        public string programsPageHidden;
+        public string enableStartMenu;
+        public string enable;
 
         public static void Reset()
         {
@@ -276,16 +277,16 @@ namespace IxreVel
             bt3tat.Visible = true;
             this.preview.Image = IxreVel.Properties.Resources.manilastartmenu;
 
-            a = "1";
+            enableManilaStartMenu = "1";
             // OpenSubKey with write access returns null if the key is absent, as on a phone
             // without the start menu service; the value is then not written.
             RegistryKey kReg = Registry.LocalMachine.OpenSubKey(@"Software\HTC\EnlargeMenu", true);
             // The value is passed as a string with DWord kind, and the registry API converts it to
             // an integer before storing it.
-            kReg?.SetValue("EnableManilaStartMenu", a, RegistryValueKind.DWord);
-            b = "1";
+            kReg?.SetValue("EnableManilaStartMenu", enableManilaStartMenu, RegistryValueKind.DWord);
+            programsPageHidden = "1";
             RegistryKey kRegCu = Registry.CurrentUser.OpenSubKey(@"Software\HTC\Manila", true);
-            kRegCu.SetValue("Manila://programs.page.hidden", b, RegistryValueKind.DWord);
+            kRegCu.SetValue("Manila://programs.page.hidden", programsPageHidden, RegistryValueKind.DWord);
         }
 
         private void bt1tat_Click(object sender, EventArgs e)
@@ -296,12 +297,12 @@ namespace IxreVel
             bt2tat.Visible = true;
             this.preview.Image = IxreVel.Properties.Resources.standardmenu;
 
-            a = "0";
+            enableManilaStartMenu = "0";
             RegistryKey kReg = Registry.LocalMachine.OpenSubKey(@"Software\HTC\EnlargeMenu", true);
-            kReg?.SetValue("EnableManilaStartMenu", a, RegistryValueKind.DWord);
-            b = "1";
+            kReg?.SetValue("EnableManilaStartMenu", enableManilaStartMenu, RegistryValueKind.DWord);
+            programsPageHidden = "1";
             RegistryKey kRegCu = Registry.CurrentUser.OpenSubKey(@"Software\HTC\Manila", true);
-            kRegCu.SetValue("Manila://programs.page.hidden", b, RegistryValueKind.DWord);
+            kRegCu.SetValue("Manila://programs.page.hidden", programsPageHidden, RegistryValueKind.DWord);
         }
 
         private void bt2bat_Click(object sender, EventArgs e)
@@ -311,12 +312,12 @@ namespace IxreVel
             bt1bat.Visible = true;
             bt1tat.Visible = false;
             this.preview.Image = IxreVel.Properties.Resources.standardmenu;
-            a = "0";
+            enableManilaStartMenu = "0";
             RegistryKey kReg = Registry.LocalMachine.OpenSubKey(@"Software\HTC\EnlargeMenu", true);
-            kReg.SetValue("EnableManilaStartMenu", a, RegistryValueKind.DWord);
-            b = "1";
+            kReg.SetValue("EnableManilaStartMenu", enableManilaStartMenu, RegistryValueKind.DWord);
+            programsPageHidden = "1";
             RegistryKey kRegCu = Registry.CurrentUser.OpenSubKey(@"Software\HTC\Manila", true);
-            kRegCu.SetValue("Manila://programs.page.hidden", b, RegistryValueKind.DWord);
+            kRegCu.SetValue("Manila://programs.page.hidden", programsPageHidden, RegistryValueKind.DWord);
         }
 
         private void bt2tat_Click(object sender, EventArgs e)
@@ -328,16 +329,16 @@ namespace IxreVel
             bt3bat.Visible = false;
             bt3tat.Visible = true;
             this.preview.Image = IxreVel.Properties.Resources.manilastartmenu;
-            a = "1";
+            enableManilaStartMenu = "1";
             RegistryKey kReg = Registry.LocalMachine.OpenSubKey(@"Software\HTC\EnlargeMenu", true);
-            kReg.SetValue("EnableManilaStartMenu", a, RegistryValueKind.DWord);
+            kReg.SetValue("EnableManilaStartMenu", enableManilaStartMenu, RegistryValueKind.DWord);
             // This handler is the only one that also sets Enable and EnableStartMenu to 1.
             // bt3tat_Click clears both to 0.
-            kReg.SetValue("Enable", a, RegistryValueKind.DWord);
-            b = "1";
+            kReg.SetValue("Enable", enableManilaStartMenu, RegistryValueKind.DWord);
+            programsPageHidden = "1";
             RegistryKey kRegCu = Registry.CurrentUser.OpenSubKey(@"Software\HTC\Manila", true);
-            kRegCu.SetValue("Manila://programs.page.hidden", b, RegistryValueKind.DWord);
-            kRegCu.SetValue("EnableStartMenu", b, RegistryValueKind.DWord);
+            kRegCu.SetValue("Manila://programs.page.hidden", programsPageHidden, RegistryValueKind.DWord);
+            kRegCu.SetValue("EnableStartMenu", programsPageHidden, RegistryValueKind.DWord);
         }
 
         /// <summary>
@@ -352,9 +353,9 @@ namespace IxreVel
 
             this.preview.Image = IxreVel.Properties.Resources.standardmenu;
 
-            b = "1";
+            programsPageHidden = "1";
             RegistryKey kRegCu = Registry.CurrentUser.OpenSubKey(@"Software\HTC\Manila", true);
-            kRegCu.SetValue("Manila://programs.page.hidden", b, RegistryValueKind.DWord);
+            kRegCu.SetValue("Manila://programs.page.hidden", programsPageHidden, RegistryValueKind.DWord);
 
         }
 
@@ -370,14 +371,14 @@ namespace IxreVel
 
             // A value of 0 shows the programs page. That page is paired with EnableManilaStartMenu
             // and Enable set to 0.
-            b = "0";
+            programsPageHidden = "0";
             RegistryKey kRegCu = Registry.CurrentUser.OpenSubKey(@"Software\HTC\Manila", true);
-            kRegCu.SetValue("Manila://programs.page.hidden", b, RegistryValueKind.DWord);
-            kRegCu.SetValue("EnableStartMenu", b, RegistryValueKind.DWord);
-            a = "0";
+            kRegCu.SetValue("Manila://programs.page.hidden", programsPageHidden, RegistryValueKind.DWord);
+            kRegCu.SetValue("EnableStartMenu", programsPageHidden, RegistryValueKind.DWord);
+            enableManilaStartMenu = "0";
             RegistryKey kReg = Registry.LocalMachine.OpenSubKey(@"Software\HTC\EnlargeMenu", true);
-            kReg?.SetValue("EnableManilaStartMenu", a, RegistryValueKind.DWord);
-            kReg?.SetValue("Enable", a, RegistryValueKind.DWord);
+            kReg?.SetValue("EnableManilaStartMenu", enableManilaStartMenu, RegistryValueKind.DWord);
+            kReg?.SetValue("Enable", enableManilaStartMenu, RegistryValueKind.DWord);
         }
 
         private void Done_Click(object sender, EventArgs e)

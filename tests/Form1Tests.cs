@@ -32,15 +32,15 @@ namespace IxreVel.Tests
             form = null;
         }
 
-        // a = EnableManilaStartMenu, b = programs.page.hidden; Enable and EnableStartMenu get e.
-        static void Seed(string a, string b, string e)
+        // Enable and EnableStartMenu both get enable.
+        static void Seed(string enableManilaStartMenu, string programsPageHidden, string enable)
         {
             RegistryKey lm = Registry.LocalMachine.CreateSubKey(EnlargeMenu);
-            lm.SetValue("EnableManilaStartMenu", int.Parse(a), RegistryValueKind.DWord);
-            lm.SetValue("Enable", int.Parse(e), RegistryValueKind.DWord);
+            lm.SetValue("EnableManilaStartMenu", int.Parse(enableManilaStartMenu), RegistryValueKind.DWord);
+            lm.SetValue("Enable", int.Parse(enable), RegistryValueKind.DWord);
             RegistryKey cu = Registry.CurrentUser.CreateSubKey(Manila);
-            cu.SetValue("Manila://programs.page.hidden", int.Parse(b), RegistryValueKind.DWord);
-            cu.SetValue("EnableStartMenu", int.Parse(e), RegistryValueKind.DWord);
+            cu.SetValue("Manila://programs.page.hidden", int.Parse(programsPageHidden), RegistryValueKind.DWord);
+            cu.SetValue("EnableStartMenu", int.Parse(enable), RegistryValueKind.DWord);
         }
 
         // EnableManilaStartMenu, Enable, programs.page.hidden and EnableStartMenu as the registry holds them.
@@ -133,9 +133,9 @@ namespace IxreVel.Tests
         [TestCase("0", "1", "on off off", "standard")]
         [TestCase("1", "0", "on off on", "programs")]
         [TestCase("1", "1", "off on off", "startmenu")]
-        public void StartsWithTheServiceFromAAndB(string a, string b, string rows, string preview)
+        public void StartsWithTheServiceFromBothMenuValues(string enableManilaStartMenu, string programsPageHidden, string rows, string preview)
         {
-            Seed(a, b, "0");
+            Seed(enableManilaStartMenu, programsPageHidden, "0");
             Open();
             Assert.AreEqual(rows, Rows());
             Assert.AreEqual(preview, Preview());
@@ -143,10 +143,10 @@ namespace IxreVel.Tests
 
         [TestCase("1", "on - off", "standard")]
         [TestCase("0", "on - on", "programs")]
-        public void StartsWithoutTheServiceFromBAlone(string b, string rows, string preview)
+        public void StartsWithoutTheServiceFromProgramsPageHiddenAlone(string programsPageHidden, string rows, string preview)
         {
             File.Delete(Service);
-            Seed("1", b, "0");
+            Seed("1", programsPageHidden, "0");
             Open();
             Assert.IsFalse(Field<Panel>("panel2").Visible);
             Assert.AreEqual(rows, Rows());
@@ -173,9 +173,9 @@ namespace IxreVel.Tests
         [TestCase("0", "1", "0", "bt2tat", "off on off", "startmenu", "1 1 1 1")]
         [TestCase("0", "0", "1", "bt3bat", "on off off", "standard", "0 1 1 1")]
         [TestCase("0", "1", "1", "bt3tat", "on off on", "programs", "0 0 0 0")]
-        public void ClickingARowSwitchesItAndWritesTheRegistry(string a, string b, string e, string image, string rows, string preview, string values)
+        public void ClickingARowSwitchesItAndWritesTheRegistry(string enableManilaStartMenu, string programsPageHidden, string enable, string image, string rows, string preview, string values)
         {
-            Seed(a, b, e);
+            Seed(enableManilaStartMenu, programsPageHidden, enable);
             Open();
             Click(image);
             Assert.AreEqual(rows, Rows());
